@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Platform.Tests
 {
-	public class JobTests
+	public class ModelTests
 	{
 		private static readonly string[] TableNames = { "CHARTCONFIG", "CODEBUILDER", "DATABASECOLUMN", "DATABASEOWNER", "DATABASETABLE" };
 
@@ -17,7 +17,7 @@ namespace Platform.Tests
 		/// Empties the server and gives each table a decimal key column and OPERATE_DATE, as read from
 		/// the database.
 		/// </summary>
-		public JobTests()
+		public ModelTests()
 		{
 			BusinessServer.Tables.Tables.Clear();
 			foreach (string name in TableNames)
