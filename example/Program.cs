@@ -40,30 +40,30 @@ namespace Example
 			owners.Rows.Add(7m, "PLATFORM");
 
 			Chart chart = new Chart();
-			Console.WriteLine("1. KeyID unset: \"" + chart.KeyID + "\"");
+			Console.WriteLine("KeyID unset: \"" + chart.KeyID + "\"");
 			chart.CHARTCONFIG_ID = 1;
-			Console.WriteLine("1. KeyID: \"" + chart.KeyID + "\"");
+			Console.WriteLine("KeyID: \"" + chart.KeyID + "\"");
 			Chart fromRow = new Chart(charts.Rows[1]);
-			Console.WriteLine("2. From row: ID " + fromRow.CHARTCONFIG_ID + ", " + fromRow.CHARTCONFIG_NAME + ", state " + (fromRow.CHARTCONFIG_STATE.HasValue ? fromRow.CHARTCONFIG_STATE.ToString() : "null"));
-			Console.WriteLine("3. Exists 1: " + chart.Exists());
-			Console.WriteLine("4. Select 1: " + chart.Select() + ", " + chart.CHARTCONFIG_NAME + ", state " + chart.CHARTCONFIG_STATE);
+			Console.WriteLine("From row: ID " + fromRow.CHARTCONFIG_ID + ", " + fromRow.CHARTCONFIG_NAME + ", state " + (fromRow.CHARTCONFIG_STATE.HasValue ? fromRow.CHARTCONFIG_STATE.ToString() : "null"));
+			Console.WriteLine("Exists 1: " + chart.Exists());
+			Console.WriteLine("Select 1: " + chart.Select() + ", " + chart.CHARTCONFIG_NAME + ", state " + chart.CHARTCONFIG_STATE);
 			chart.Delete();
-			Console.WriteLine("5. After Delete, exists 1: " + chart.Exists() + ", select 1: " + chart.Select());
+			Console.WriteLine("After Delete, exists 1: " + chart.Exists() + ", select 1: " + chart.Select());
 			try
 			{
 				new Chart().Delete();
 			}
 			catch (InvalidOperationException)
 			{
-				Console.WriteLine("6. Delete with an unset ID: InvalidOperationException, rows left: " + charts.Rows.Count);
+				Console.WriteLine("Delete with an unset ID: InvalidOperationException, rows left: " + charts.Rows.Count);
 			}
 			Transaction transaction = new Transaction();
 			Owner owner = new Owner(new Chart(transaction)) { DATABASEOWNER_ID = 7 };
-			Console.WriteLine("7. Select owner 7: " + owner.Select() + ", " + owner.OWNER_NAME);
+			Console.WriteLine("Select owner 7: " + owner.Select() + ", " + owner.OWNER_NAME);
 			owner.Delete();
-			Console.WriteLine("7. Owner 7 exists after Delete, before Commit: " + owner.Exists());
+			Console.WriteLine("Owner 7 exists after Delete, before Commit: " + owner.Exists());
 			transaction.Commit();
-			Console.WriteLine("7. Owner 7 exists after Commit: " + owner.Exists());
+			Console.WriteLine("Owner 7 exists after Commit: " + owner.Exists());
 		}
 	}
 }
